@@ -14,7 +14,7 @@ using UnityEngine.Scripting;
 /// Hints Unity IL2CPP on required AOT generics.
 /// </summary>
 [Preserve]
-public class AotStubs
+public partial class AotStubs
 {
 /// <summary>
 /// Nothing in this file calls these methods. Preserve keeps each one through managed code
