@@ -27,23 +27,23 @@ public static void UnityEngine_EventSystems_BaseInput_op_Inequality()
 {
 	// default of a reference type is null. The stub needs only a typed value, never a live engine
 	// object.
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
 	// Both operands are null, so != gives false here. The value is never read; what counts is that
 	// a call to the operator appears in compiled code. The operands must stay typed as
 	// UnityEngine.Object. Typed as plain object, != would be a reference comparison and the
 	// engine's overload would not be named at all.
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
+	bool result = left != right;
 	// The generic arguments follow the operator's shape: two UnityEngine.Object in, bool out, in
 	// that order. This closed invoker type is what has to exist in native code. The constructor
 	// gets null because only the type has to appear here, not a working delegate.
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 	// Typed call with both operands. It keeps the invoker's typed Invoke path for this argument
 	// list compiled.
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__0.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
+	invoker.Invoke(null, left, right);
 	// Target-only call. It names the second Invoke form, so that entry into the invoker also has
 	// native code. It stays in addition to the typed call above.
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__0.Invoke(null);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -55,35 +55,33 @@ public static void UnityEngine_EventSystems_BaseInput_op_Inequality()
 [Preserve]
 public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
+	UnityEngine.Object value = default(UnityEngine.Object);
 	// The engine's bool conversion is false for null and for destroyed objects, so this yields
 	// false. The cast needs a UnityEngine.Object-typed value, since plain object has no such
 	// conversion.
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
+	bool result = (bool)value;
 	// Two generic arguments for this one-operand operator: UnityEngine.Object in, bool out.
 	// Swapping in the three-argument form from the comparison stubs would root a different closed
 	// type.
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__1 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	// The counter at the end of each invoker name runs from 0 to 55 across the file. Locals are
-	// scoped to their method, so it is only a label.
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__1.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__1.Invoke(null);
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
 /// Equality stub: the == declared on UnityEngine.Object, keyed by the type a graph compares. Two
-/// null operands compare equal, so line 49 yields true.
+/// null operands compare equal, so the comparison yields true.
 /// </summary>
 [Preserve]
 public static void UnityEngine_EventSystems_BaseInputModule_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
 	// The result plays no part; only the presence of the == call does.
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__2.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__2.Invoke(null);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -92,12 +90,12 @@ public static void UnityEngine_EventSystems_BaseInputModule_op_Equality()
 [Preserve]
 public static void UnityEngine_EventSystems_BaseInputModule_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__3.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__3.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -107,11 +105,11 @@ public static void UnityEngine_EventSystems_BaseInputModule_op_Inequality()
 [Preserve]
 public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__4 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__4.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__4.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -120,12 +118,12 @@ public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
 [Preserve]
 public static void UnityEngine_EventSystems_PointerInputModule_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__5.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__5.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -134,12 +132,12 @@ public static void UnityEngine_EventSystems_PointerInputModule_op_Equality()
 [Preserve]
 public static void UnityEngine_EventSystems_PointerInputModule_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__6.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__6.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -149,11 +147,11 @@ public static void UnityEngine_EventSystems_PointerInputModule_op_Inequality()
 [Preserve]
 public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__7 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__7.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__7.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -162,12 +160,12 @@ public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
 [Preserve]
 public static void UnityEngine_EventSystems_StandaloneInputModule_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__8.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__8.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -176,12 +174,12 @@ public static void UnityEngine_EventSystems_StandaloneInputModule_op_Equality()
 [Preserve]
 public static void UnityEngine_EventSystems_StandaloneInputModule_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__9.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__9.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -191,11 +189,11 @@ public static void UnityEngine_EventSystems_StandaloneInputModule_op_Inequality(
 [Preserve]
 public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__10 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__10.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__10.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -204,12 +202,12 @@ public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
 [Preserve]
 public static void UnityEngine_EventSystems_BaseRaycaster_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__11.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__11.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -218,12 +216,12 @@ public static void UnityEngine_EventSystems_BaseRaycaster_op_Equality()
 [Preserve]
 public static void UnityEngine_EventSystems_BaseRaycaster_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__12.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__12.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -233,11 +231,11 @@ public static void UnityEngine_EventSystems_BaseRaycaster_op_Inequality()
 [Preserve]
 public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__13 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__13.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__13.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -246,12 +244,12 @@ public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
 [Preserve]
 public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__14.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__14.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -260,12 +258,12 @@ public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Equality()
 [Preserve]
 public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__15.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__15.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -275,11 +273,11 @@ public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Inequality()
 [Preserve]
 public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__16 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__16.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__16.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -288,12 +286,12 @@ public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
 [Preserve]
 public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__17.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__17.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -302,12 +300,12 @@ public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Equality()
 [Preserve]
 public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__18.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__18.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -317,11 +315,11 @@ public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Inequality()
 [Preserve]
 public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__19 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__19.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__19.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -330,12 +328,12 @@ public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
 [Preserve]
 public static void UnityEngine_EventSystems_UIBehaviour_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__20.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__20.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -344,12 +342,12 @@ public static void UnityEngine_EventSystems_UIBehaviour_op_Equality()
 [Preserve]
 public static void UnityEngine_EventSystems_UIBehaviour_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__21.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__21.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -359,11 +357,11 @@ public static void UnityEngine_EventSystems_UIBehaviour_op_Inequality()
 [Preserve]
 public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__22 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__22.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__22.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -372,12 +370,12 @@ public static void Unity_VisualScripting_ScriptGraphAsset_op_Implicit()
 [Preserve]
 public static void Unity_VisualScripting_ScriptGraphAsset_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__23.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__23.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -386,12 +384,12 @@ public static void Unity_VisualScripting_ScriptGraphAsset_op_Equality()
 [Preserve]
 public static void Unity_VisualScripting_ScriptGraphAsset_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__24.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__24.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -401,11 +399,11 @@ public static void Unity_VisualScripting_ScriptGraphAsset_op_Inequality()
 [Preserve]
 public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__25 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__25.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__25.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -414,12 +412,12 @@ public static void Unity_VisualScripting_ScriptMachine_op_Implicit()
 [Preserve]
 public static void Unity_VisualScripting_ScriptMachine_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__26.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__26.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -428,12 +426,12 @@ public static void Unity_VisualScripting_ScriptMachine_op_Equality()
 [Preserve]
 public static void Unity_VisualScripting_ScriptMachine_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__27.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__27.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -442,11 +440,11 @@ public static void Unity_VisualScripting_ScriptMachine_op_Inequality()
 [Preserve]
 public static void UnityEngine_Timeline_ActivationTrack_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__28 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__28.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__28.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -455,12 +453,12 @@ public static void UnityEngine_Timeline_ActivationTrack_op_Implicit()
 [Preserve]
 public static void UnityEngine_Timeline_ActivationTrack_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__29.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__29.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -469,12 +467,12 @@ public static void UnityEngine_Timeline_ActivationTrack_op_Equality()
 [Preserve]
 public static void UnityEngine_Timeline_ActivationTrack_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__30.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__30.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -484,11 +482,11 @@ public static void UnityEngine_Timeline_ActivationTrack_op_Inequality()
 [Preserve]
 public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__31 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__31.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__31.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -497,12 +495,12 @@ public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
 [Preserve]
 public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__32.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__32.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -511,12 +509,12 @@ public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Equality()
 [Preserve]
 public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__33.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__33.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -526,11 +524,11 @@ public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality()
 [Preserve]
 public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__34 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__34.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__34.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -539,12 +537,12 @@ public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
 [Preserve]
 public static void UnityEngine_Timeline_AnimationTrack_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__35.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__35.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -553,12 +551,12 @@ public static void UnityEngine_Timeline_AnimationTrack_op_Equality()
 [Preserve]
 public static void UnityEngine_Timeline_AnimationTrack_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__36.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__36.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -567,11 +565,11 @@ public static void UnityEngine_Timeline_AnimationTrack_op_Inequality()
 [Preserve]
 public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__37 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__37.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__37.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -580,12 +578,12 @@ public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
 [Preserve]
 public static void UnityEngine_Timeline_TimelineAsset_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__38.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__38.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -594,12 +592,12 @@ public static void UnityEngine_Timeline_TimelineAsset_op_Equality()
 [Preserve]
 public static void UnityEngine_Timeline_TimelineAsset_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__39.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__39.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -608,11 +606,11 @@ public static void UnityEngine_Timeline_TimelineAsset_op_Inequality()
 [Preserve]
 public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__40 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__40.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__40.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -621,12 +619,12 @@ public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
 [Preserve]
 public static void UnityEngine_Timeline_TrackAsset_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__41.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__41.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -635,12 +633,12 @@ public static void UnityEngine_Timeline_TrackAsset_op_Equality()
 [Preserve]
 public static void UnityEngine_Timeline_TrackAsset_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__42.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__42.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -650,11 +648,11 @@ public static void UnityEngine_Timeline_TrackAsset_op_Inequality()
 [Preserve]
 public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__43 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__43.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__43.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -663,12 +661,12 @@ public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
 [Preserve]
 public static void UnityEngine_Timeline_AudioPlayableAsset_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__44.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__44.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -677,12 +675,12 @@ public static void UnityEngine_Timeline_AudioPlayableAsset_op_Equality()
 [Preserve]
 public static void UnityEngine_Timeline_AudioPlayableAsset_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__45.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__45.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -692,11 +690,11 @@ public static void UnityEngine_Timeline_AudioPlayableAsset_op_Inequality()
 [Preserve]
 public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__46 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__46.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__46.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -705,12 +703,12 @@ public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
 [Preserve]
 public static void UnityEngine_Timeline_AudioTrack_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__47.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__47.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -719,12 +717,12 @@ public static void UnityEngine_Timeline_AudioTrack_op_Equality()
 [Preserve]
 public static void UnityEngine_Timeline_AudioTrack_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__48.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__48.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -733,11 +731,11 @@ public static void UnityEngine_Timeline_AudioTrack_op_Inequality()
 [Preserve]
 public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__49 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__49.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__49.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -746,12 +744,12 @@ public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
 [Preserve]
 public static void UnityEngine_Timeline_ControlPlayableAsset_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__50.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__50.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -760,12 +758,12 @@ public static void UnityEngine_Timeline_ControlPlayableAsset_op_Equality()
 [Preserve]
 public static void UnityEngine_Timeline_ControlPlayableAsset_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__51.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__51.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -775,11 +773,11 @@ public static void UnityEngine_Timeline_ControlPlayableAsset_op_Inequality()
 [Preserve]
 public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__52 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__52.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__52.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -788,12 +786,12 @@ public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
 [Preserve]
 public static void UnityEngine_Timeline_ControlTrack_op_Equality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 == aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__53.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__53.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left == right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -802,12 +800,12 @@ public static void UnityEngine_Timeline_ControlTrack_op_Equality()
 [Preserve]
 public static void UnityEngine_Timeline_ControlTrack_op_Inequality()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	UnityEngine.Object aRef_UnityEngine_Object_C_1 = default(UnityEngine.Object);
-	bool bool_0 = (bool)(aRef_UnityEngine_Object_C_0 != aRef_UnityEngine_Object_C_1);
-	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__54.Invoke(null, aRef_UnityEngine_Object_C_0, aRef_UnityEngine_Object_C_1);
-	aStaticFunctionInvoker_UnityEngine_Object__UnityEngine_Object__System_Boolean__54.Invoke(null);
+	UnityEngine.Object left = default(UnityEngine.Object);
+	UnityEngine.Object right = default(UnityEngine.Object);
+	bool result = left != right;
+	StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, left, right);
+	invoker.Invoke(null);
 }
 
 /// <summary>
@@ -817,11 +815,11 @@ public static void UnityEngine_Timeline_ControlTrack_op_Inequality()
 [Preserve]
 public static void UnityEngine_Timeline_Marker_op_Implicit()
 {
-	UnityEngine.Object aRef_UnityEngine_Object_C_0 = default(UnityEngine.Object);
-	bool bool_0 = (bool)aRef_UnityEngine_Object_C_0;
-	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__55 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__55.Invoke(null, aRef_UnityEngine_Object_C_0);
-	aStaticFunctionInvoker_UnityEngine_Object__System_Boolean__55.Invoke(null);
+	UnityEngine.Object value = default(UnityEngine.Object);
+	bool result = (bool)value;
+	StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+	invoker.Invoke(null, value);
+	invoker.Invoke(null);
 }
 
 }
