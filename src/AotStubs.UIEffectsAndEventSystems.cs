@@ -18,12 +18,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			// referenced is the one UnityEngine.Object declares. default yields null for this
 			// reference type. These stubs never need a live object, because they only have to
 			// reference the code.
-			UnityEngine.Object unityEngine_UI_MaskDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_MaskDotop_InequalityP1 = default(UnityEngine.Object);
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
 			// The result is never read. The comparison is there so the operator method stays
 			// referenced. If it were removed, the stub would still keep the invoker type but not
 			// the operator itself.
-			bool r0 = unityEngine_UI_MaskDotop_InequalityP0 != unityEngine_UI_MaskDotop_InequalityP1;
+			bool result = left != right;
 			// This closes StaticFunctionInvoker over <Object, Object, bool>, matching a
 			// two-argument operator that returns bool. The ahead-of-time compiler can only produce
 			// code for instantiations it can see. If these type arguments changed, the graph's
@@ -33,7 +33,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Both Invoke overloads are referenced, one with explicit arguments and one with only
 			// a target, so that code for each call path a graph may take exists in the build. The
 			// calls are reached only if this stub itself runs.
-			v1.Invoke(null, unityEngine_UI_MaskDotop_InequalityP0, unityEngine_UI_MaskDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
@@ -47,17 +47,15 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Typed as UnityEngine.Object, so the cast below resolves to the implicit bool
 			// conversion that UnityEngine.Object declares. That conversion is what lets a graph
 			// use a component reference directly as a condition.
-			UnityEngine.Object unityEngine_UI_MaskableGraphicDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UI_MaskableGraphicDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			// This closes StaticFunctionInvoker over <Object, bool>, the one-argument shape of the
 			// conversion. It is a different instantiation from the two-argument one used by the
 			// equality stubs, so both kinds of stub are needed.
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// Both overloads appear in every stub, so each stub on its own keeps the invoker's
 			// call paths compiled, whichever of the others is removed.
-			v1.Invoke(null, unityEngine_UI_MaskableGraphicDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
@@ -68,15 +66,15 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_MaskableGraphic_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UI_MaskableGraphicDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_MaskableGraphicDotop_EqualityP1 = default(UnityEngine.Object);
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
 			// The == referenced here is UnityEngine.Object's overload, not plain reference
 			// equality. That is the reason the operands are declared as UnityEngine.Object.
-			bool r0 = unityEngine_UI_MaskableGraphicDotop_EqualityP0 == unityEngine_UI_MaskableGraphicDotop_EqualityP1;
+			bool result = left == right;
 			// This names the same closed type as the inequality stubs. Each stub still declares it
 			// itself, so that each method stands alone.
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_MaskableGraphicDotop_EqualityP0, unityEngine_UI_MaskableGraphicDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
@@ -87,11 +85,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_MaskableGraphic_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UI_MaskableGraphicDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_MaskableGraphicDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_MaskableGraphicDotop_InequalityP0 != unityEngine_UI_MaskableGraphicDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_MaskableGraphicDotop_InequalityP0, unityEngine_UI_MaskableGraphicDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
@@ -106,34 +104,32 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The operand stays UnityEngine.Object rather than RawImage. If it were narrowed to
 			// the derived type, the conversion the graph binds to would still resolve to
 			// UnityEngine.Object's declaration.
-			UnityEngine.Object unityEngine_UI_RawImageDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UI_RawImageDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_RawImageDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_RawImage_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UI_RawImageDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_RawImageDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_RawImageDotop_EqualityP0 == unityEngine_UI_RawImageDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_RawImageDotop_EqualityP0, unityEngine_UI_RawImageDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_RawImage_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UI_RawImageDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_RawImageDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_RawImageDotop_InequalityP0 != unityEngine_UI_RawImageDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_RawImageDotop_InequalityP0, unityEngine_UI_RawImageDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
@@ -144,34 +140,32 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_RectMask2D_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_UI_RectMask2DDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UI_RectMask2DDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_RectMask2DDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_RectMask2D_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UI_RectMask2DDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_RectMask2DDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_RectMask2DDotop_EqualityP0 == unityEngine_UI_RectMask2DDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_RectMask2DDotop_EqualityP0, unityEngine_UI_RectMask2DDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_RectMask2D_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UI_RectMask2DDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_RectMask2DDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_RectMask2DDotop_InequalityP0 != unityEngine_UI_RectMask2DDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_RectMask2DDotop_InequalityP0, unityEngine_UI_RectMask2DDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
@@ -182,34 +176,32 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Scrollbar_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_UI_ScrollbarDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UI_ScrollbarDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ScrollbarDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Scrollbar_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UI_ScrollbarDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_ScrollbarDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_ScrollbarDotop_EqualityP0 == unityEngine_UI_ScrollbarDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ScrollbarDotop_EqualityP0, unityEngine_UI_ScrollbarDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Scrollbar_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UI_ScrollbarDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_ScrollbarDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_ScrollbarDotop_InequalityP0 != unityEngine_UI_ScrollbarDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ScrollbarDotop_InequalityP0, unityEngine_UI_ScrollbarDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
@@ -219,34 +211,32 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_ScrollRect_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_UI_ScrollRectDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UI_ScrollRectDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ScrollRectDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_ScrollRect_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UI_ScrollRectDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_ScrollRectDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_ScrollRectDotop_EqualityP0 == unityEngine_UI_ScrollRectDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ScrollRectDotop_EqualityP0, unityEngine_UI_ScrollRectDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_ScrollRect_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UI_ScrollRectDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_ScrollRectDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_ScrollRectDotop_InequalityP0 != unityEngine_UI_ScrollRectDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ScrollRectDotop_InequalityP0, unityEngine_UI_ScrollRectDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
@@ -257,34 +247,32 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Selectable_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_UI_SelectableDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UI_SelectableDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_SelectableDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Selectable_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UI_SelectableDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_SelectableDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_SelectableDotop_EqualityP0 == unityEngine_UI_SelectableDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_SelectableDotop_EqualityP0, unityEngine_UI_SelectableDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Selectable_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UI_SelectableDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_SelectableDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_SelectableDotop_InequalityP0 != unityEngine_UI_SelectableDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_SelectableDotop_InequalityP0, unityEngine_UI_SelectableDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
@@ -294,34 +282,32 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Slider_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_UI_SliderDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UI_SliderDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_SliderDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Slider_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UI_SliderDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_SliderDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_SliderDotop_EqualityP0 == unityEngine_UI_SliderDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_SliderDotop_EqualityP0, unityEngine_UI_SliderDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Slider_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UI_SliderDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_SliderDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_SliderDotop_InequalityP0 != unityEngine_UI_SliderDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_SliderDotop_InequalityP0, unityEngine_UI_SliderDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
@@ -331,34 +317,32 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Text_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_UI_TextDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UI_TextDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_TextDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Text_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UI_TextDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_TextDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_TextDotop_EqualityP0 == unityEngine_UI_TextDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_TextDotop_EqualityP0, unityEngine_UI_TextDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Text_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UI_TextDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_TextDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_TextDotop_InequalityP0 != unityEngine_UI_TextDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_TextDotop_InequalityP0, unityEngine_UI_TextDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
@@ -368,68 +352,64 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_Toggle_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_UI_ToggleDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UI_ToggleDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ToggleDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Toggle_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UI_ToggleDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_ToggleDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_ToggleDotop_EqualityP0 == unityEngine_UI_ToggleDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ToggleDotop_EqualityP0, unityEngine_UI_ToggleDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Toggle_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UI_ToggleDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_ToggleDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_ToggleDotop_InequalityP0 != unityEngine_UI_ToggleDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ToggleDotop_InequalityP0, unityEngine_UI_ToggleDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_ToggleGroup_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_UI_ToggleGroupDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UI_ToggleGroupDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ToggleGroupDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_ToggleGroup_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UI_ToggleGroupDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_ToggleGroupDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_ToggleGroupDotop_EqualityP0 == unityEngine_UI_ToggleGroupDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ToggleGroupDotop_EqualityP0, unityEngine_UI_ToggleGroupDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_ToggleGroup_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UI_ToggleGroupDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_ToggleGroupDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_ToggleGroupDotop_InequalityP0 != unityEngine_UI_ToggleGroupDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ToggleGroupDotop_InequalityP0, unityEngine_UI_ToggleGroupDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
@@ -440,136 +420,128 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UI_BaseMeshEffect_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_UI_BaseMeshEffectDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UI_BaseMeshEffectDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_BaseMeshEffectDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_BaseMeshEffect_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UI_BaseMeshEffectDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_BaseMeshEffectDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_BaseMeshEffectDotop_EqualityP0 == unityEngine_UI_BaseMeshEffectDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_BaseMeshEffectDotop_EqualityP0, unityEngine_UI_BaseMeshEffectDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_BaseMeshEffect_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UI_BaseMeshEffectDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_BaseMeshEffectDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_BaseMeshEffectDotop_InequalityP0 != unityEngine_UI_BaseMeshEffectDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_BaseMeshEffectDotop_InequalityP0, unityEngine_UI_BaseMeshEffectDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Outline_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_UI_OutlineDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UI_OutlineDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_OutlineDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Outline_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UI_OutlineDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_OutlineDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_OutlineDotop_EqualityP0 == unityEngine_UI_OutlineDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_OutlineDotop_EqualityP0, unityEngine_UI_OutlineDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Outline_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UI_OutlineDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_OutlineDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_OutlineDotop_InequalityP0 != unityEngine_UI_OutlineDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_OutlineDotop_InequalityP0, unityEngine_UI_OutlineDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_PositionAsUV1_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_UI_PositionAsUV1Dotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UI_PositionAsUV1Dotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_PositionAsUV1Dotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_PositionAsUV1_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UI_PositionAsUV1Dotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_PositionAsUV1Dotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_PositionAsUV1Dotop_EqualityP0 == unityEngine_UI_PositionAsUV1Dotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_PositionAsUV1Dotop_EqualityP0, unityEngine_UI_PositionAsUV1Dotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_PositionAsUV1_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UI_PositionAsUV1Dotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_PositionAsUV1Dotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_PositionAsUV1Dotop_InequalityP0 != unityEngine_UI_PositionAsUV1Dotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_PositionAsUV1Dotop_InequalityP0, unityEngine_UI_PositionAsUV1Dotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Shadow_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_UI_ShadowDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UI_ShadowDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ShadowDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Shadow_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UI_ShadowDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_ShadowDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_ShadowDotop_EqualityP0 == unityEngine_UI_ShadowDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ShadowDotop_EqualityP0, unityEngine_UI_ShadowDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UI_Shadow_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UI_ShadowDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UI_ShadowDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UI_ShadowDotop_InequalityP0 != unityEngine_UI_ShadowDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UI_ShadowDotop_InequalityP0, unityEngine_UI_ShadowDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
@@ -580,68 +552,64 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_UIElements_PanelEventHandlerDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UIElements_PanelEventHandlerDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UIElements_PanelEventHandlerDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UIElements_PanelEventHandlerDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UIElements_PanelEventHandlerDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UIElements_PanelEventHandlerDotop_EqualityP0 == unityEngine_UIElements_PanelEventHandlerDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UIElements_PanelEventHandlerDotop_EqualityP0, unityEngine_UIElements_PanelEventHandlerDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UIElements_PanelEventHandlerDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UIElements_PanelEventHandlerDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UIElements_PanelEventHandlerDotop_InequalityP0 != unityEngine_UIElements_PanelEventHandlerDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UIElements_PanelEventHandlerDotop_InequalityP0, unityEngine_UIElements_PanelEventHandlerDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_UIElements_PanelRaycasterDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_UIElements_PanelRaycasterDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UIElements_PanelRaycasterDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_UIElements_PanelRaycasterDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UIElements_PanelRaycasterDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UIElements_PanelRaycasterDotop_EqualityP0 == unityEngine_UIElements_PanelRaycasterDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UIElements_PanelRaycasterDotop_EqualityP0, unityEngine_UIElements_PanelRaycasterDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_UIElements_PanelRaycasterDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_UIElements_PanelRaycasterDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_UIElements_PanelRaycasterDotop_InequalityP0 != unityEngine_UIElements_PanelRaycasterDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_UIElements_PanelRaycasterDotop_InequalityP0, unityEngine_UIElements_PanelRaycasterDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
@@ -651,68 +619,64 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventSystem_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_EventSystems_EventSystemDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_EventSystems_EventSystemDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_EventSystems_EventSystemDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventSystem_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_EventSystems_EventSystemDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_EventSystems_EventSystemDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_EventSystems_EventSystemDotop_EqualityP0 == unityEngine_EventSystems_EventSystemDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_EventSystems_EventSystemDotop_EqualityP0, unityEngine_EventSystems_EventSystemDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventSystem_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_EventSystems_EventSystemDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_EventSystems_EventSystemDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_EventSystems_EventSystemDotop_InequalityP0 != unityEngine_EventSystems_EventSystemDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_EventSystems_EventSystemDotop_InequalityP0, unityEngine_EventSystems_EventSystemDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventTrigger_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_EventSystems_EventTriggerDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_EventSystems_EventTriggerDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_EventSystems_EventTriggerDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventTrigger_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_EventSystems_EventTriggerDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_EventSystems_EventTriggerDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_EventSystems_EventTriggerDotop_EqualityP0 == unityEngine_EventSystems_EventTriggerDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_EventSystems_EventTriggerDotop_EqualityP0, unityEngine_EventSystems_EventTriggerDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventTrigger_op_Inequality ()
 		{
-			UnityEngine.Object unityEngine_EventSystems_EventTriggerDotop_InequalityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_EventSystems_EventTriggerDotop_InequalityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_EventSystems_EventTriggerDotop_InequalityP0 != unityEngine_EventSystems_EventTriggerDotop_InequalityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left != right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_EventSystems_EventTriggerDotop_InequalityP0, unityEngine_EventSystems_EventTriggerDotop_InequalityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 
@@ -723,12 +687,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInput_op_Implicit ()
 		{
-			UnityEngine.Object unityEngine_EventSystems_BaseInputDotop_ImplicitP0 = default(UnityEngine.Object);
-		#pragma warning disable 864219
-			bool r0 = (bool)unityEngine_EventSystems_BaseInputDotop_ImplicitP0;
-		#pragma warning restore 864219
+			UnityEngine.Object value = default(UnityEngine.Object);
+			bool result = (bool)value;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_EventSystems_BaseInputDotop_ImplicitP0);
+			v1.Invoke(null, value);
 			v1.Invoke(null);
 		}
 
@@ -739,11 +701,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInput_op_Equality ()
 		{
-			UnityEngine.Object unityEngine_EventSystems_BaseInputDotop_EqualityP0 = default(UnityEngine.Object);
-			UnityEngine.Object unityEngine_EventSystems_BaseInputDotop_EqualityP1 = default(UnityEngine.Object);
-			bool r0 = unityEngine_EventSystems_BaseInputDotop_EqualityP0 == unityEngine_EventSystems_BaseInputDotop_EqualityP1;
+			UnityEngine.Object left = default(UnityEngine.Object);
+			UnityEngine.Object right = default(UnityEngine.Object);
+			bool result = left == right;
 			var v1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			v1.Invoke(null, unityEngine_EventSystems_BaseInputDotop_EqualityP0, unityEngine_EventSystems_BaseInputDotop_EqualityP1);
+			v1.Invoke(null, left, right);
 			v1.Invoke(null);
 		}
 	}
