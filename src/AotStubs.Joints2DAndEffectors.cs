@@ -18,11 +18,11 @@ public static void UnityEngine_AnchoredJoint2D_op_Equality()
 // This is typed as UnityEngine.Object rather than AnchoredJoint2D because the joint inherits its
 // operators from UnityEngine.Object. The operator a script binds to is therefore the one declared
 // there.
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
 // Comparing two null references still compiles to a direct call of UnityEngine.Object's equality
 // operator, and that call is what has to be kept. The result goes into a discard.
-var _ = (____this == other);
+var _ = (operand == other);
 // The closed generic type StaticFunctionInvoker<Object, Object, bool> must appear in code the
 // ahead-of-time compiler can see, because a generic type built only through reflection at runtime
 // has no native code in such builds. Passing null as the constructor argument is enough here,
@@ -30,7 +30,7 @@ var _ = (____this == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
 // Naming the overload that takes both operands makes its instantiation compile as well. Both
 // operands are null and the result is never read.
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 // This single-argument call binds to a different Invoke overload than the line above. Both calls
 // are written out so that neither overload's instantiation for these type arguments is left out of
 // the build.
@@ -44,13 +44,13 @@ public static void UnityEngine_AnchoredJoint2D_op_Inequality()
 {
 // The inequality operator is a separate method from equality, so it needs its own stub even though
 // the body mirrors the one above.
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
 // The != here compiles to a call of UnityEngine.Object's inequality operator, not to a negated
 // equality call.
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -84,24 +84,24 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_SpringJoint2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
 // The operands are declared with var and a default value, so the compiler binds == to
 // UnityEngine.Object's operator instead of reference equality on object.
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
 [Preserve]
 public static void UnityEngine_SpringJoint2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 /// <summary>
@@ -122,22 +122,22 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_DistanceJoint2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
 [Preserve]
 public static void UnityEngine_DistanceJoint2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -156,11 +156,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_FrictionJoint2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -169,11 +169,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_FrictionJoint2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 [Preserve]
@@ -191,11 +191,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_HingeJoint2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -204,11 +204,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_HingeJoint2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 [Preserve]
@@ -226,11 +226,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_RelativeJoint2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -239,11 +239,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_RelativeJoint2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 [Preserve]
@@ -261,11 +261,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_SliderJoint2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -274,11 +274,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_SliderJoint2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 [Preserve]
@@ -296,11 +296,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_TargetJoint2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -309,13 +309,13 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_TargetJoint2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 // Each stub builds its own invoker instance; nothing is shared between methods, so removing one
 // stub leaves the others unaffected.
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 [Preserve]
@@ -333,11 +333,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_FixedJoint2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -346,11 +346,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_FixedJoint2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 [Preserve]
@@ -368,11 +368,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_WheelJoint2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -381,11 +381,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_WheelJoint2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 /// <summary>
@@ -407,11 +407,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_Effector2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -420,11 +420,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_Effector2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 [Preserve]
@@ -442,11 +442,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_AreaEffector2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -455,11 +455,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_AreaEffector2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 [Preserve]
@@ -477,11 +477,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_BuoyancyEffector2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -490,11 +490,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_BuoyancyEffector2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 [Preserve]
@@ -512,11 +512,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_PointEffector2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -525,11 +525,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_PointEffector2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 [Preserve]
@@ -547,11 +547,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_PlatformEffector2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -560,11 +560,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_PlatformEffector2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 [Preserve]
@@ -582,11 +582,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_SurfaceEffector2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -595,11 +595,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_SurfaceEffector2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 /// <summary>
@@ -621,11 +621,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -634,11 +634,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 [Preserve]
@@ -656,11 +656,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_ConstantForce2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -669,11 +669,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_ConstantForce2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 /// <summary>
@@ -695,11 +695,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_PhysicsMaterial2D_op_Equality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this == other);
+var _ = (operand == other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 
@@ -708,11 +708,11 @@ fn.Invoke(null);
 [Preserve]
 public static void UnityEngine_PhysicsMaterial2D_op_Inequality()
 {
-var ____this = default(UnityEngine.Object);
+var operand = default(UnityEngine.Object);
 var other = default(UnityEngine.Object);
-var _ = (____this != other);
+var _ = (operand != other);
 var fn = new StaticFunctionInvoker<Object, Object, bool>(null);
-fn.Invoke(null,____this,other);
+fn.Invoke(null,operand,other);
 fn.Invoke(null);
 }
 /// <summary>
