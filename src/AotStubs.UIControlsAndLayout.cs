@@ -30,8 +30,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// signature has to match that declaration, or the build keeps an instantiation that no
 			// graph looks up.
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -50,8 +50,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The one-parameter form, Object to bool, matches the conversion's signature. The
 			// equality and inequality stubs use the two-parameter form instead.
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -69,8 +69,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The argument order is left then right, matching the parameter order of the operator
 			// that this invoker stands for.
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -84,8 +84,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			LudiqBehaviour rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -100,8 +100,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// ScriptableObject-derived type.
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -111,8 +111,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			LudiqScriptableObject rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -122,8 +122,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			LudiqScriptableObject rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -138,8 +138,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The invoker line that follows is identical across every truth stub.
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -149,8 +149,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			MacroScriptableObject rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -160,8 +160,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			MacroScriptableObject rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -176,8 +176,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Button value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -192,8 +192,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// inequality stub. Changing them here alone would leave this type's invoker path
 			// unmatched.
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -203,8 +203,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Button rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -213,8 +213,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Dropdown value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -224,8 +224,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Dropdown rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -235,8 +235,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Dropdown rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -249,8 +249,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Graphic value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -260,8 +260,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Graphic rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -271,8 +271,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Graphic rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -284,8 +284,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			GraphicRaycaster value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -295,8 +295,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			GraphicRaycaster rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -306,8 +306,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			GraphicRaycaster rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -319,8 +319,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Image value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -330,8 +330,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Image rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -341,8 +341,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Image rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -354,8 +354,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			InputField value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -365,8 +365,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			InputField rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -376,8 +376,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			InputField rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -390,8 +390,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			AspectRatioFitter value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -401,8 +401,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			AspectRatioFitter rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -412,8 +412,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			AspectRatioFitter rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -422,8 +422,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			CanvasScaler value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -433,8 +433,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			CanvasScaler rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -444,8 +444,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			CanvasScaler rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -457,8 +457,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			ContentSizeFitter value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -468,8 +468,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			ContentSizeFitter rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -479,8 +479,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			ContentSizeFitter rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -492,8 +492,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			GridLayoutGroup value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -503,8 +503,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			GridLayoutGroup rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -514,8 +514,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			GridLayoutGroup rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -527,8 +527,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			HorizontalLayoutGroup value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -538,8 +538,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			HorizontalLayoutGroup rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -549,8 +549,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			HorizontalLayoutGroup rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -563,8 +563,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			HorizontalOrVerticalLayoutGroup value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -574,8 +574,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			HorizontalOrVerticalLayoutGroup rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -585,8 +585,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			HorizontalOrVerticalLayoutGroup rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -595,8 +595,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			LayoutElement value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -606,8 +606,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			LayoutElement rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -617,8 +617,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			LayoutElement rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -630,8 +630,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			LayoutGroup value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -641,8 +641,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			LayoutGroup rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -652,8 +652,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			LayoutGroup rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -665,8 +665,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			VerticalLayoutGroup value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -676,8 +676,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			VerticalLayoutGroup rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		[Preserve]
@@ -687,8 +687,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			VerticalLayoutGroup rightOperand = null;
 			_ = (leftOperand != rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -701,8 +701,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Mask value = null;
 			_ = (bool)value;
 			StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)value);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, value);
+			inv.Invoke(null);
 		}
 
 		/// <summary>
@@ -716,8 +716,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Mask rightOperand = null;
 			_ = (leftOperand == rightOperand);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			((InvokerBase)inv).Invoke((object)null, (object)leftOperand, (object)rightOperand);
-			((InvokerBase)inv).Invoke((object)null);
+			inv.Invoke(null, leftOperand, rightOperand);
+			inv.Invoke(null);
 		}
 	}
 }
