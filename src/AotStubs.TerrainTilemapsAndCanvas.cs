@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Writing the operator out gives the stripper a direct reference to
             // UnityEngine.Object's equality operator. Both operands are null here, so the result
             // is true: Unity treats two missing objects as equal.
-            var flowOperator = left == right;
+            var result = left == right;
 
             // After ahead-of-time compilation, this closed generic type has to exist. Its type
             // arguments mirror the operator's signature: two UnityEngine.Object operands returning
@@ -51,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // != is a separate operator method on UnityEngine.Object, so it needs its own
             // reference. Keeping == alive does not keep this one.
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -71,7 +71,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The explicit cast invokes the same implicit operator. Naming bool as the target
             // makes the bool conversion the one referenced.
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             // This is the single-operand counterpart of the invoker used for == and !=: one
             // UnityEngine.Object argument with a bool result.
@@ -92,7 +92,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -105,7 +105,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -117,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -130,7 +130,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -181,7 +181,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -193,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -219,7 +219,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -231,7 +231,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -282,7 +282,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -295,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -320,7 +320,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -333,7 +333,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -349,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -362,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -391,7 +391,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -404,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -417,7 +417,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -429,7 +429,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -455,7 +455,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -467,7 +467,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -480,7 +480,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -493,7 +493,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -505,7 +505,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -531,7 +531,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -543,7 +543,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -556,7 +556,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -569,7 +569,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -581,7 +581,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -594,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -607,7 +607,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -632,7 +632,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -645,7 +645,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -670,7 +670,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -683,7 +683,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -699,7 +699,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -712,7 +712,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -725,7 +725,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -737,7 +737,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -750,7 +750,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -763,7 +763,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left != right;
+            var result = left != right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
@@ -775,7 +775,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object operand = default;
 
-            var flowOperator = (bool)operand;
+            var result = (bool)operand;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 
@@ -791,7 +791,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
 
-            var flowOperator = left == right;
+            var result = left == right;
 
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
 
